@@ -10,7 +10,7 @@ namespace kwSystemModel.Models
     using System.Data.Entity.Infrastructure;
     using System.Data.Entity.ModelConfiguration.Conventions;
     using System.Data.SqlClient;
-    using System.Data.EntityClient;
+    using System.Data.Entity.Core.EntityClient;
     using System.Runtime.InteropServices;
     using System.Data.Entity.Core.Objects;
     using EntityState = System.Data.Entity.EntityState;
