@@ -42,7 +42,7 @@ namespace kwSystemModel.Models
         {
             this.Configuration.ProxyCreationEnabled = false;
             this.Configuration.ValidateOnSaveEnabled = false;
-            System.Data.SqlClient.SqlConnectionStringBuilder sqlstr = new System.Data.SqlClient.SqlConnectionStringBuilder(strConnectString);
+            System.Data.SqlClient.SqlConnectionStringBuilder sqlstr = new System.Data.SqlClient.SqlConnectionStringBuilder(Database.Connection.ConnectionString);
             sqlstr.IntegratedSecurity = false;
             sqlstr.PersistSecurityInfo = true;
             sqlstr.ConnectTimeout = 720;
