@@ -93,9 +93,8 @@ namespace kwSystemModel.Models
                 throw new ArgumentNullException("action");
             }
 
-            IObjectContextAdapter adapter = this;
-            ObjectContext context = adapter.ObjectContext;
-            bool b = false;
+            ObjectContext context = ((IObjectContextAdapter) this).ObjectContext;
+            bool committed = false;
             // Any exception from the action is caught, the transaction is rolled back and false is
             // returned, so callers must check the result instead of expecting an exception.
             switch (context.Connection.State)
@@ -115,12 +114,11 @@ namespace kwSystemModel.Models
             {
                 action();
                 dbTransaction.Commit();
-                b = true;
+                committed = true;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                b = false;
-                string str = ex.ToString();
+                committed = false;
                 dbTransaction.Rollback();
             }
             finally
@@ -131,7 +129,7 @@ namespace kwSystemModel.Models
                 }
             }
 
-            return b;
+            return committed;
         }
 
         public DbSet<city> cities { get; set; }
