@@ -68,7 +68,7 @@ namespace kwSystemModel.Models
         /// <summary>
         /// 外键考试标识考试编号卷袋编号答题分组大分卷题型显示序号小分卷题型显示序号试卷科目
         /// </summary>
-        [ForeignKeyAttribute("ExamFlag,ExamID,PackageID,ScrollNo,BQShowNo,SQShowNo,SubjectID ")]
+        [ForeignKeyAttribute("ExamFlag,ExamID,PackageID,ScrollNo,BQShowNo,SQShowNo,SubjectID")]
         public virtual resultdetail resultdetail { get; set; }
     }
 }

@@ -42,12 +42,12 @@ namespace kwSystemModel.Models
         {
             this.Configuration.ProxyCreationEnabled = false;
             this.Configuration.ValidateOnSaveEnabled = false;
-            System.Data.SqlClient.SqlConnectionStringBuilder sqlstr = new System.Data.SqlClient.SqlConnectionStringBuilder(Database.Connection.ConnectionString);
-            sqlstr.IntegratedSecurity = false;
-            sqlstr.PersistSecurityInfo = true;
-            sqlstr.ConnectTimeout = 720;
+            SqlConnectionStringBuilder sqlBuilder = new SqlConnectionStringBuilder(Database.Connection.ConnectionString);
+            sqlBuilder.IntegratedSecurity = false;
+            sqlBuilder.PersistSecurityInfo = true;
+            sqlBuilder.ConnectTimeout = 720;
             EntityConnectionStringBuilder efBuilder = new EntityConnectionStringBuilder();
-            efBuilder.ProviderConnectionString = sqlstr.ToString();
+            efBuilder.ProviderConnectionString = sqlBuilder.ToString();
             efBuilder.Provider = "System.Data.SqlClient";
 
             ((IObjectContextAdapter) this).ObjectContext.CommandTimeout = 1200;
